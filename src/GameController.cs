@@ -1,0 +1,6 @@
+public class GameController : Singleton<GameController>
+{
+    public LevelHandler levelHandler;
+    public SoundController soundController;
+    public GameControllerJalvabex gameControllerJalvabex;
+}
